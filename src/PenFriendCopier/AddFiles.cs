@@ -6,22 +6,16 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.Utils.Win;
 using System.Xml.XPath;
 using Ionic.Zip;
 using System.Drawing.Drawing2D;
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
-using MantraShared;
 
 namespace PenFriendCopier
 {

@@ -101,6 +101,73 @@ namespace PenFriendCopier
     }
 
     /// <summary>
+    /// One label's recording: where it lives on the pen and, when adding audio, the file chosen
+    /// for it. Public with a parameterless constructor so that XmlSerializer saves it.
+    /// </summary>
+    public class TitleFile
+    {
+        string s_PageNumber;
+        string s_Filename;
+        string s_FileLabel;
+        string s_FileLocation;
+        string s_BrowseLocation;
+        bool b_Seleted;
+
+        public TitleFile() { }
+
+        public TitleFile(string sPageNumber, string sFilename, string sFileLabel, string sFileLocation, string sBrowseLocation)
+        {
+            s_PageNumber = sPageNumber;
+            s_Filename = sFilename;
+            s_FileLabel = sFileLabel;
+            s_FileLocation = sFileLocation;
+            s_BrowseLocation = sBrowseLocation;
+        }
+
+        public TitleFile(string sPageNumber, string sFilename, string sFileLabel, string sFileLocation, string sBrowseLocation, bool bSeleted)
+            : this(sPageNumber, sFilename, sFileLabel, sFileLocation, sBrowseLocation)
+        {
+            b_Seleted = bSeleted;
+        }
+
+        public string SPageNumber
+        {
+            get { return s_PageNumber; }
+            set { s_PageNumber = value; }
+        }
+
+        public string Filename
+        {
+            get { return s_Filename; }
+            set { s_Filename = value; }
+        }
+
+        public string FileLabel
+        {
+            get { return s_FileLabel; }
+            set { s_FileLabel = value; }
+        }
+
+        public string FileLocation
+        {
+            get { return s_FileLocation; }
+            set { s_FileLocation = value; }
+        }
+
+        public string BrowseLocation
+        {
+            get { return s_BrowseLocation; }
+            set { s_BrowseLocation = value; }
+        }
+
+        public bool BSeleted
+        {
+            get { return b_Seleted; }
+            set { b_Seleted = value; }
+        }
+    }
+
+    /// <summary>
     /// The whole backup. XmlSerializer names its elements after these properties, such as Name1 and
     /// TitleCollection1.
     /// </summary>

@@ -463,7 +463,7 @@ namespace WindowsApplication1
             this.lb_PenStatus.Size = new System.Drawing.Size(35, 13);
             this.lb_PenStatus.TabIndex = 1;
             this.lb_PenStatus.Text = "label1";
-            this.lb_PenStatus.Visible = false;
+            this.lb_PenStatus.Visible = true;
             // 
             // img_PenConnected
             // 
