@@ -66,7 +66,7 @@ namespace Mantra.Shared.General
         {
             m_Timer.Tick += delegate { Look(); };
             m_Timer.Start();
-            form.FormClosed += delegate { m_Timer.Dispose(); };
+            form.Disposed += delegate { m_Timer.Dispose(); };
         }
 
         /// <summary>Device notifications are not sent here; the timer looks instead.</summary>

@@ -3,7 +3,6 @@
 // has returned, to Playing; setting it to null or "" stops it. Each change to Playing or Stopped
 // raises PlayStateChange. No sound is made.
 using System.ComponentModel;
-using System.Threading;
 using System.Windows.Forms;
 using WMPLib;
 
@@ -38,11 +37,14 @@ namespace AxWMPLib
                     return;
                 }
                 playState = WMPPlayState.wmppsTransitioning;
-                SynchronizationContext.Current.Post(delegate
+                var started = new Timer { Interval = 1 };
+                started.Tick += delegate
                 {
+                    started.Dispose();
                     if (url == value && playState == WMPPlayState.wmppsTransitioning)
                         ChangeState(WMPPlayState.wmppsPlaying);
-                }, null);
+                };
+                started.Start();
             }
         }
 
