@@ -249,6 +249,28 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// Under Mono the finalizer of a form that nobody disposed fails when the form still has
+        /// an owner whose fonts are gone, and so ends the program. A closed or disposed form lets
+        /// its dialogs go, and a form left to the finalizer stays undisposed.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (Form owned in OwnedForms)
+                owned.Owner = null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (Form owned in OwnedForms)
+                    owned.Owner = null;
+                base.Dispose(disposing);
+            }
+        }
     }
 
     public class LabelControl : Label

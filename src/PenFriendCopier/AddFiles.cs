@@ -188,9 +188,9 @@ namespace PenFriendCopier
 
         private void tb_ChooseLabelNumber_Leave(object sender, EventArgs e)
         {
-            // Only an exact match counts: input "12" targets "Label 12", so " 12" or "012" finds
-            // nothing. The first match wins.
-            string s_thisLabel = "Label " + tb_ChooseLabelNumber.Text;
+            // Only an exact match counts: input "12" targets the chosen set's starting word with 12,
+            // such as "Label 12" or "C 12", so " 12" or "012" finds nothing. The first match wins.
+            string s_thisLabel = ((cTitles)cb_ChooseTitle.SelectedItem).SStartingWord + tb_ChooseLabelNumber.Text;
             foreach (TitleFile t in _thisFiles)
             {
                 if (t.FileLabel == s_thisLabel)

@@ -711,6 +711,18 @@ namespace WindowsApplication1
             pnl_AddRecordings.BringToFront();
         }
 
+        private void navAddFileToLabel_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            var addFiles = new AddFiles(_sSelectedDrive, "Add");
+            addFiles.ShowDialog();
+        }
+
+        private void navDeleteFileFromLabel_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            var deleteFiles = new AddFiles(_sSelectedDrive, "Delete");
+            deleteFiles.ShowDialog();
+        }
+
         void dd_ChoosePublication_EditValueChanged(object sender, EventArgs e)
         {
             rg_ChooseProductType.Properties.Items.Clear();

@@ -66,6 +66,8 @@ namespace WindowsApplication1
             this.navgp_Backup = new DevExpress.XtraNavBar.NavBarGroup();
             this.navbarRestoreItem = new DevExpress.XtraNavBar.NavBarItem();
             this.navDeleteBackup = new DevExpress.XtraNavBar.NavBarItem();
+            this.navAddFileToLabel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navDeleteFileFromLabel = new DevExpress.XtraNavBar.NavBarItem();
             this.navgp_AddFiles = new DevExpress.XtraNavBar.NavBarGroup();
             this.navbarImageListLarge = new System.Windows.Forms.ImageList(this.components);
             this.navbarImageList = new System.Windows.Forms.ImageList(this.components);
@@ -497,7 +499,9 @@ namespace WindowsApplication1
             this.navgp_AddFiles});
             this.addFilesGroup.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
             this.navbarRestoreItem,
-            this.navDeleteBackup});
+            this.navDeleteBackup,
+            this.navAddFileToLabel,
+            this.navDeleteFileFromLabel});
             this.addFilesGroup.LargeImages = this.navbarImageListLarge;
             this.addFilesGroup.Location = new System.Drawing.Point(-4, 0);
             this.addFilesGroup.LookAndFeel.SkinName = "Seven Classic";
@@ -560,6 +564,26 @@ namespace WindowsApplication1
             this.navDeleteBackup.Caption = "Delete Backup";
             this.navDeleteBackup.Name = "navDeleteBackup";
             // 
+            // navAddFileToLabel
+            // 
+            this.navAddFileToLabel.Appearance.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.navAddFileToLabel.Appearance.ForeColor = System.Drawing.Color.White;
+            this.navAddFileToLabel.Appearance.Options.UseFont = true;
+            this.navAddFileToLabel.Appearance.Options.UseForeColor = true;
+            this.navAddFileToLabel.Caption = "Add File To Label";
+            this.navAddFileToLabel.Name = "navAddFileToLabel";
+            this.navAddFileToLabel.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navAddFileToLabel_LinkClicked);
+            // 
+            // navDeleteFileFromLabel
+            // 
+            this.navDeleteFileFromLabel.Appearance.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.navDeleteFileFromLabel.Appearance.ForeColor = System.Drawing.Color.White;
+            this.navDeleteFileFromLabel.Appearance.Options.UseFont = true;
+            this.navDeleteFileFromLabel.Appearance.Options.UseForeColor = true;
+            this.navDeleteFileFromLabel.Caption = "Delete File From Label";
+            this.navDeleteFileFromLabel.Name = "navDeleteFileFromLabel";
+            this.navDeleteFileFromLabel.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navDeleteFileFromLabel_LinkClicked);
+            // 
             // navgp_AddFiles
             // 
             this.navgp_AddFiles.Appearance.BackColor = System.Drawing.Color.Yellow;
@@ -567,6 +591,9 @@ namespace WindowsApplication1
             this.navgp_AddFiles.Appearance.Options.UseBackColor = true;
             this.navgp_AddFiles.Appearance.Options.UseFont = true;
             this.navgp_AddFiles.Caption = "Add Files";
+            this.navgp_AddFiles.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navAddFileToLabel),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navDeleteFileFromLabel)});
             this.navgp_AddFiles.Name = "navgp_AddFiles";
             this.navgp_AddFiles.ItemChanged += new System.EventHandler(this.AudiofilesAddingGroup_ItemChanged);
             // 
@@ -1266,6 +1293,8 @@ namespace WindowsApplication1
         private DevExpress.XtraEditors.LabelControl lb_PublicationType;
         private DevExpress.XtraNavBar.NavBarItem navbarRestoreItem;
         private DevExpress.XtraNavBar.NavBarItem navDeleteBackup;
+        private DevExpress.XtraNavBar.NavBarItem navAddFileToLabel;
+        private DevExpress.XtraNavBar.NavBarItem navDeleteFileFromLabel;
         private DevExpress.XtraEditors.PanelControl pnlPenDisplay;
         private System.Windows.Forms.PictureBox img_PenConnected;
         private System.Windows.Forms.BindingSource titleFileBindingSource;

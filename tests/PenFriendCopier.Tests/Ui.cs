@@ -77,9 +77,13 @@ namespace PenFriendCopier.Tests
             } while (DateTime.Now < end);
         }
 
+        /// <summary>A field of the owner, private ones of its base classes included.</summary>
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
         }
 
         public static object Call(object owner, string name, params object[] arguments)
@@ -115,7 +119,8 @@ namespace PenFriendCopier.Tests
 
         /// <summary>
         /// Runs the action. Each message box it shows is closed and its text returned; every other
-        /// dialog is handed to answer, or closed when there is none.
+        /// dialog is handed to answer, or closed when there is none. Both happen in the dialog's
+        /// own message loop, so that the dialogs they open are answered in turn.
         /// </summary>
         public static List<string> Answering(Action action, Action<Form> answer = null)
         {
@@ -129,10 +134,11 @@ namespace PenFriendCopier.Tests
                     FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null)
                         messages.Add((string)text.GetValue(dialog));
+                    Form shown = dialog;
                     if (text == null && answer != null)
-                        answer(dialog);
+                        shown.BeginInvoke((MethodInvoker)delegate { answer(shown); });
                     else
-                        dialog.Close();
+                        shown.BeginInvoke((MethodInvoker)shown.Close);
                 }
             };
             timer.Start();
@@ -153,10 +159,13 @@ namespace PenFriendCopier.Tests
         {
             var owner = Get<CommonDialog>(dialog, "owner");
             if (owner is FolderBrowserDialog)
+            {
                 ((FolderBrowserDialog)owner).SelectedPath = path;
-            else
-                ((FileDialog)owner).FileName = path;
-            dialog.DialogResult = DialogResult.OK;
+                dialog.DialogResult = DialogResult.OK;
+                return;
+            }
+            Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Get<Button>(owner, "openSaveButton").PerformClick();
         }
     }
 }
