@@ -16,6 +16,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Card;
 
 namespace DevExpress.XtraGrid
 {
@@ -35,7 +36,6 @@ namespace DevExpress.XtraGrid
             ReadOnly = true;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
-            RowHeadersVisible = false;
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             EnableHeadersVisualStyles = false;
             base.DataSource = rows;
@@ -50,6 +50,12 @@ namespace DevExpress.XtraGrid
                 rows.DataSource = value;
                 base.DataSource = null;
                 base.DataSource = rows;
+                var cards = MainView as CardView;
+                if (cards != null)
+                {
+                    foreach (DataGridViewRow row in Rows)
+                        row.HeaderCell.Value = cards.GetCardCaption(row.Index);
+                }
             }
         }
 
@@ -76,6 +82,8 @@ namespace DevExpress.XtraGrid
             if (MainView == null)
                 return;
             Columns.Clear();
+            RowHeadersVisible = MainView is CardView;
+            RowHeadersWidth = 200;
             MainView.RowAppearance.ApplyTo(DefaultCellStyle);
             MainView.HeaderAppearance.ApplyTo(ColumnHeadersDefaultCellStyle);
             RowTemplate.Height = (DefaultCellStyle.Font ?? Font).Height + 6;
@@ -288,6 +296,15 @@ namespace DevExpress.XtraGrid.Views.Card
         internal override AppearanceObject RowAppearance
         {
             get { return Appearance.FieldValue; }
+        }
+
+        /// <summary>CardCaptionFormat with the card's number as {0} and its columns' values from {1} on.</summary>
+        internal string GetCardCaption(int rowHandle)
+        {
+            var values = new List<object> { rowHandle + 1 };
+            foreach (GridColumn column in Columns)
+                values.Add(string.IsNullOrEmpty(column.FieldName) ? null : GetRowCellValue(rowHandle, column.FieldName));
+            return string.Format(CardCaptionFormat, values.ToArray());
         }
 
         internal override AppearanceObject HeaderAppearance

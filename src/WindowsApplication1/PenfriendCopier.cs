@@ -670,6 +670,37 @@ namespace WindowsApplication1
         }
 
         /// <summary>
+        /// Deletes the chosen backup's zip and its Project element, then reloads the cards
+        /// </summary>
+        private void navDeleteBackup_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            if (restoreCard != null)
+            {
+                if (File.Exists(restoreCard.SSaveFile))
+                {
+                    File.Delete(restoreCard.SSaveFile);
+                }
+
+                XmlDocument xml = new XmlDocument();
+                xml.XmlResolver = null;
+                xml.Load(_sProjectXml);
+                foreach (XmlNode saveFile in xml.SelectNodes("//Project/cBackUpClass/SSaveFile").Cast<XmlNode>().ToList())
+                {
+                    if (saveFile.InnerText == restoreCard.SSaveFile)
+                    {
+                        XmlNode project = saveFile.ParentNode.ParentNode;
+                        project.ParentNode.RemoveChild(project);
+                    }
+                }
+                xml.Save(_sProjectXml);
+                restoreCard = null;
+
+                RestoreLoad(true);
+                gc_BackedUpfiles.DataSource = _backedUpFiles;
+            }
+        }
+
+        /// <summary>
         /// This does not check for a pen. It lists every label of the chosen title so the user can
         /// attach files before connecting.
         /// </summary>

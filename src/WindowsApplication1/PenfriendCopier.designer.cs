@@ -124,6 +124,7 @@ namespace WindowsApplication1
             this.updateController1 = new Kjs.AppLife.Update.Controller.UpdateController(this.components);
             this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::PenFriendCopier.WaitForm1), true, true);
             this.penfriendimage = new DevExpress.XtraEditors.PictureEdit();
+            this.hyperLinkEdit1 = new DevExpress.XtraEditors.HyperLinkEdit();
             ((System.ComponentModel.ISupportInitialize)(this.gc_BackedUpfiles)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cBackUpClassBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cardView1)).BeginInit();
@@ -431,6 +432,7 @@ namespace WindowsApplication1
             // 
             // splitContainerControl.Panel1
             // 
+            this.splitContainerControl.Panel1.Controls.Add(this.hyperLinkEdit1);
             this.splitContainerControl.Panel1.Controls.Add(this.pnlPenDisplay);
             this.splitContainerControl.Panel1.Controls.Add(this.addFilesGroup);
             this.splitContainerControl.Panel1.Text = "Panel1";
@@ -563,6 +565,7 @@ namespace WindowsApplication1
             this.navDeleteBackup.Appearance.Options.UseForeColor = true;
             this.navDeleteBackup.Caption = "Delete Backup";
             this.navDeleteBackup.Name = "navDeleteBackup";
+            this.navDeleteBackup.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navDeleteBackup_LinkClicked);
             // 
             // navAddFileToLabel
             // 
@@ -1185,6 +1188,15 @@ namespace WindowsApplication1
             this.updateController1.BypassProxyOnLocal = true;
             this.updateController1.UseHostAssemblyVersion = true;
             // 
+            // hyperLinkEdit1
+            // 
+            this.hyperLinkEdit1.Location = new System.Drawing.Point(8, 232);
+            this.hyperLinkEdit1.Name = "hyperLinkEdit1";
+            this.hyperLinkEdit1.Size = new System.Drawing.Size(150, 20);
+            this.hyperLinkEdit1.TabIndex = 3;
+            this.hyperLinkEdit1.Text = "Check for updates";
+            this.hyperLinkEdit1.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.hyperLinkEdit1_OpenLink);
+            // 
             // penfriendimage
             // 
             this.penfriendimage.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
@@ -1339,6 +1351,7 @@ namespace WindowsApplication1
         private AxWMPLib.AxWindowsMediaPlayer mp_PlayFiles;
         private Kjs.AppLife.Update.Controller.UpdateController updateController1;
         private DevExpress.XtraEditors.PictureEdit penfriendimage;
+        private DevExpress.XtraEditors.HyperLinkEdit hyperLinkEdit1;
         private System.Windows.Forms.Button bt_LoadPublication;
         private System.Windows.Forms.Button bt_ViewSelectedFiles;
         private System.Windows.Forms.Label lb_PenStatus;

@@ -15,14 +15,12 @@ namespace PenFriendCopier.Tests
     /// </summary>
     static class Ui
     {
-        /// <summary>The pen's folder; the program makes its root as this folder + "\".</summary>
-        public static readonly string PenFolder = Path.Combine(Path.GetTempPath(), "testpen") + ":";
+        /// <summary>
+        /// The pen's folder with the default settings; the program makes its root as this folder
+        /// + "\", and only there do backups keep the pen-relative layout.
+        /// </summary>
+        public const string PenFolder = "/:";
         public static readonly string AppPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/GARVAREL";
-
-        static Ui()
-        {
-            Environment.SetEnvironmentVariable("PEN_DRIVE_LETTER", PenFolder.TrimEnd(':'));
-        }
 
         /// <summary>A pen holding the given recordings (paths relative to its root).</summary>
         public static void PlugPen(params string[] recordings)

@@ -1,0 +1,158 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Ionic.Zip;
+using WindowsApplication1;
+using Xunit;
+
+namespace PenFriendCopier.Tests
+{
+    public class BackupTests
+    {
+        const string Label1 = @"Rec\Rec28672\Rec30976\Rec30992\REC31001.wav";
+        const string Label5 = @"Rec\Rec28672\Rec30976\Rec30992\REC31005.wav";
+        static readonly string Zip = Ui.AppPath + "/Saved Projects/Week 1.zip";
+
+        /// <summary>Ticks both recordings of SET A, Small Circles and opens "View selected files".</summary>
+        static PenfriendCopier ViewSelection(System.Action<Form> answer)
+        {
+            File.Delete(Ui.AppPath + "/GARVARELProjects.xml");
+            File.Delete(Zip);
+            Ui.PlugPen(Label1, Label5);
+            PenfriendCopier window = Ui.MainWindow();
+            Ui.Choose(window, "dd_ChooseProduct", "SET A", "rgb_Categories", "Small Circles");
+            Ui.Click(window, "bt_LoadPublication");
+            Ui.ClickCell(window, "dg_PubFiles", 0, 2);
+            Ui.ClickCell(window, "dg_PubFiles", 1, 2);
+            Ui.Answering(() => Ui.Click(window, "bt_ViewSelectedFiles"), answer);
+            return window;
+        }
+
+        static PenfriendCopier BackUpWeek1()
+        {
+            return ViewSelection(dialog =>
+            {
+                if (dialog is AddedFileBowser)
+                {
+                    Ui.Get<Button>(dialog, "bt_BackUp").PerformClick();
+                    return;
+                }
+                Ui.Get<TextBox>(dialog, "tb_ProjectName").Text = "Week 1";
+                Ui.Get<TextBox>(dialog, "tb_Notes").Text = "Both circles";
+                Ui.Get<Button>(dialog, "bt_backupNow").PerformClick();
+            });
+        }
+
+        /// <summary>Shows the Backups group and ticks the first card.</summary>
+        static DataGridView TickFirstCard(PenfriendCopier window)
+        {
+            Ui.Navigate(window, "Backups");
+            var cards = Ui.Get<DataGridView>(window, "gc_BackedUpfiles");
+            Ui.ClickCell(window, "gc_BackedUpfiles", 0, 3);
+            return cards;
+        }
+
+        [Fact]
+        public void BackUpZipsTheSelectionAndRecordsIt()
+        {
+            using (var window = BackUpWeek1())
+            {
+                Assert.Equal("0", Ui.Get<Label>(window, "lb_ValuesSelected").Text);
+                using (ZipFile zip = ZipFile.Read(Zip))
+                    Assert.Equal(new[] { Label1.Replace('\\', '/'), Label5.Replace('\\', '/') }, zip.Select(entry => entry.FileName).OrderBy(n => n));
+                cBackUpClass backup = ((List<cBackUpClass>)Ui.Call(window, "LoadBackUp")).Single();
+                Assert.Equal(new[] { "Week 1", "Both circles" }, new[] { backup.Name1, backup.Notes1 });
+                Assert.Equal(new[] { "Label 1", "Label 5" }, backup.TitleCollection1.Single().FoundFiles.Select(f => f.FileLabel));
+                Ui.Navigate(window, "Backups");
+                DataGridViewRow card = Ui.Get<DataGridView>(window, "gc_BackedUpfiles").Rows[0];
+                Assert.Equal(new object[] { "Project : Week 1", "Both circles" }, new[] { card.HeaderCell.Value, card.Cells[1].Value });
+            }
+        }
+
+        [Fact]
+        public void SaveAsMp3WritesOneMp3ForEachRecording()
+        {
+            string folder = Directory.CreateDirectory(Path.GetTempPath() + "mp3s").FullName;
+            using (ViewSelection(dialog =>
+            {
+                if (dialog is AddedFileBowser)
+                    Ui.Get<Button>(dialog, "bt_SaveMp3").PerformClick();
+                else
+                    Ui.ChoosePath(dialog, folder);
+            }))
+            {
+                Assert.Equal("mp3", Ui.Run("soxi", "-t \"" + folder + "/SET A-Label 1.mp3\""));
+                Assert.Equal("mp3", Ui.Run("soxi", "-t \"" + folder + "/SET A-Label 5.mp3\""));
+            }
+        }
+
+        [Fact]
+        public void RestorePutsTheFilesBackAtTheirPlaces()
+        {
+            using (var window = BackUpWeek1())
+            {
+                Ui.PlugPen();
+                TickFirstCard(window);
+                Ui.Navigate(window, "Restore Into  Pen");
+                Assert.True(File.Exists(Ui.PenFolder + "/" + Label1.Replace('\\', '/')));
+                Assert.True(File.Exists(Ui.PenFolder + "/" + Label5.Replace('\\', '/')));
+            }
+        }
+
+        [Fact]
+        public void DeleteBackupRemovesTheZipAndTheCard()
+        {
+            using (var window = BackUpWeek1())
+            {
+                var cards = TickFirstCard(window);
+                Ui.Navigate(window, "Delete Backup");
+                Assert.False(File.Exists(Zip));
+                Assert.Equal(0, cards.RowCount);
+                Assert.Empty((List<cBackUpClass>)Ui.Call(window, "LoadBackUp"));
+            }
+        }
+
+        [Fact]
+        public void CheckForUpdatesRunsTheInteractiveCheck()
+        {
+            using (var window = Ui.MainWindow())
+            {
+                var link = Ui.Get<LinkLabel>(window, "hyperLinkEdit1");
+                var messages = Ui.Answering(() => Ui.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])));
+                Assert.StartsWith("No update service can be reached", messages.Single());
+            }
+        }
+
+        [Fact]
+        public void XmlToClassReadsEveryProject()
+        {
+            var helper = new Helper();
+            var xml = new XmlDocument();
+            xml.AppendChild(xml.CreateElement("Projects"));
+            foreach (string name in new[] { "One", "Two" })
+            {
+                XmlNode project = xml.DocumentElement.AppendChild(xml.CreateElement("Project"));
+                var backup = new cBackUpClass(name, new List<TitleFileCombination>(), "1/1/2026", "", name + ".zip", "10:00:00");
+                project.AppendChild(xml.ImportNode(((XmlDocument)helper.ClassSerializer(backup)).DocumentElement, true));
+            }
+            Assert.Equal(new[] { "One", "Two" }, helper.XMLToClass(xml).Select(b => b.Name1));
+        }
+
+        [Fact]
+        public void UnZipRefusesAnEntryOutsideItsFolder()
+        {
+            string zipFile = Path.GetTempPath() + "outside.zip";
+            using (var zip = new ZipFile())
+            {
+                zip.AddEntry("../outside.wav", new byte[] { 1 });
+                zip.Save(zipFile);
+            }
+            string folder = Directory.CreateDirectory(Path.GetTempPath() + "unzip").FullName;
+            Assert.Throws<InvalidDataException>(() => new Helper().UnZipFiles(zipFile, folder));
+            Assert.Empty(Directory.GetFileSystemEntries(folder));
+            Assert.False(File.Exists(Path.GetTempPath() + "outside.wav"));
+        }
+    }
+}
