@@ -166,11 +166,10 @@ namespace DevExpress.XtraNavBar
             Controls.Clear();
             foreach (NavBarGroup group in Groups)
             {
-                NavBarGroup clicked = group;
                 Controls.Add(NewButton(group.Caption, group.Appearance, null, delegate
                 {
-                    ActiveGroup = clicked;
-                    clicked.RaiseItemChanged();
+                    ActiveGroup = group;
+                    group.RaiseItemChanged();
                 }));
                 foreach (NavBarItemLink link in group.ItemLinks)
                     Controls.Add(NewButton(link.Item.Caption, link.Item.Appearance, group, delegate { link.Item.RaiseLinkClicked(); }));
