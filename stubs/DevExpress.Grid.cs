@@ -41,7 +41,10 @@ namespace DevExpress.XtraGrid
             base.DataSource = rows;
         }
 
-        /// <summary>The rows' list; setting it, even to the same list, shows that list anew.</summary>
+        /// <summary>
+        /// The rows' list. Setting it, even to the same list, binds the grid anew: Mono's
+        /// DataGridView otherwise keeps the properties of the list it was first bound to.
+        /// </summary>
         public new object DataSource
         {
             get { return rows.DataSource; }
