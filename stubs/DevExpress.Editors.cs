@@ -173,6 +173,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItem
     {
         readonly LookUpEdit owner;
+        object dataSource;
 
         public RepositoryItemLookUpEdit(LookUpEdit owner) : base(owner)
         {
@@ -186,8 +187,12 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The list the drop-down offers.</summary>
         public object DataSource
         {
-            get { return owner.DataSourceList; }
-            set { owner.DataSourceList = (IEnumerable)value; }
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                owner.ShowItems((IEnumerable)value);
+            }
         }
     }
 
@@ -360,7 +365,6 @@ namespace DevExpress.XtraEditors
     public class LookUpEdit : ComboBox
     {
         object editValue;
-        IEnumerable dataSource;
 
         public LookUpEdit()
         {
@@ -385,17 +389,12 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        internal IEnumerable DataSourceList
+        internal void ShowItems(IEnumerable items)
         {
-            get { return dataSource; }
-            set
-            {
-                dataSource = value;
-                Items.Clear();
-                foreach (object item in value)
-                    Items.Add(item);
-                SelectedIndex = Items.IndexOf(editValue);
-            }
+            Items.Clear();
+            foreach (object item in items)
+                Items.Add(item);
+            SelectedIndex = Items.IndexOf(editValue);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

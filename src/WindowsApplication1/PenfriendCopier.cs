@@ -694,9 +694,7 @@ namespace WindowsApplication1
                 }
                 xml.Save(_sProjectXml);
                 restoreCard = null;
-
-                RestoreLoad(true);
-                gc_BackedUpfiles.DataSource = _backedUpFiles;
+                organizerGroup_ItemChanged(sender, e);
             }
         }
 

@@ -11,8 +11,6 @@ namespace PenFriendCopier.Tests
 {
     public class BackupTests
     {
-        const string Label1 = @"Rec\Rec28672\Rec30976\Rec30992\REC31001.wav";
-        const string Label5 = @"Rec\Rec28672\Rec30976\Rec30992\REC31005.wav";
         static readonly string Zip = Ui.AppPath + "/Saved Projects/Week 1.zip";
 
         /// <summary>Ticks both recordings of SET A, Small Circles and opens "View selected files".</summary>
@@ -20,10 +18,7 @@ namespace PenFriendCopier.Tests
         {
             File.Delete(Ui.AppPath + "/GARVARELProjects.xml");
             File.Delete(Zip);
-            Ui.PlugPen(Label1, Label5);
-            PenfriendCopier window = Ui.MainWindow();
-            Ui.Choose(window, "dd_ChooseProduct", "SET A", "rgb_Categories", "Small Circles");
-            Ui.Click(window, "bt_LoadPublication");
+            PenfriendCopier window = PenTests.LoadSetA();
             Ui.ClickCell(window, "dg_PubFiles", 0, 2);
             Ui.ClickCell(window, "dg_PubFiles", 1, 2);
             Ui.Answering(() => Ui.Click(window, "bt_ViewSelectedFiles"), answer);
@@ -61,7 +56,7 @@ namespace PenFriendCopier.Tests
             {
                 Assert.Equal("0", Ui.Get<Label>(window, "lb_ValuesSelected").Text);
                 using (ZipFile zip = ZipFile.Read(Zip))
-                    Assert.Equal(new[] { Label1.Replace('\\', '/'), Label5.Replace('\\', '/') }, zip.Select(entry => entry.FileName).OrderBy(n => n));
+                    Assert.Equal(new[] { PenTests.Label1.Replace('\\', '/'), PenTests.Label5.Replace('\\', '/') }, zip.Select(entry => entry.FileName).OrderBy(n => n));
                 cBackUpClass backup = ((List<cBackUpClass>)Ui.Call(window, "LoadBackUp")).Single();
                 Assert.Equal(new[] { "Week 1", "Both circles" }, new[] { backup.Name1, backup.Notes1 });
                 Assert.Equal(new[] { "Label 1", "Label 5" }, backup.TitleCollection1.Single().FoundFiles.Select(f => f.FileLabel));
@@ -96,8 +91,8 @@ namespace PenFriendCopier.Tests
                 Ui.PlugPen();
                 TickFirstCard(window);
                 Ui.Navigate(window, "Restore Into  Pen");
-                Assert.True(File.Exists(Ui.PenFolder + "/" + Label1.Replace('\\', '/')));
-                Assert.True(File.Exists(Ui.PenFolder + "/" + Label5.Replace('\\', '/')));
+                Assert.True(File.Exists(Ui.PenFolder + "/" + PenTests.Label1.Replace('\\', '/')));
+                Assert.True(File.Exists(Ui.PenFolder + "/" + PenTests.Label5.Replace('\\', '/')));
             }
         }
 
