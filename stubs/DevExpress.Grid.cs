@@ -43,15 +43,16 @@ namespace DevExpress.XtraGrid
 
         /// <summary>
         /// The rows' list. Setting it, even to the same list, binds the grid anew: Mono's
-        /// DataGridView otherwise keeps the properties of the list it was first bound to.
+        /// DataGridView otherwise keeps the properties of the list it was first bound to. The grid
+        /// lets go of its rows first, so that its current row never lies past the new list's end.
         /// </summary>
         public new object DataSource
         {
             get { return rows.DataSource; }
             set
             {
-                rows.DataSource = value;
                 base.DataSource = null;
+                rows.DataSource = value;
                 base.DataSource = rows;
                 var cards = MainView as CardView;
                 if (cards != null)

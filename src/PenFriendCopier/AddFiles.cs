@@ -132,7 +132,7 @@ namespace PenFriendCopier
 
             if (sActionType == "Delete")
             {
-                bt_ChooseAudio.Text = "Press Space bar to Delete File of Label Number " + tb_ChooseLabelNumber.Text;
+                bt_DeleteFile.Text = "Press Space bar to Delete File of Label Number " + tb_ChooseLabelNumber.Text;
             }
         }
 

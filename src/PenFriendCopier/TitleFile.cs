@@ -165,6 +165,21 @@ namespace PenFriendCopier
             get { return b_Seleted; }
             set { b_Seleted = value; }
         }
+
+        /// <summary>
+        /// Each load makes new copies, so two copies stand for one recording when they have the
+        /// same FileLocation.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as TitleFile;
+            return other != null && other.s_FileLocation == s_FileLocation;
+        }
+
+        public override int GetHashCode()
+        {
+            return s_FileLocation == null ? 0 : s_FileLocation.GetHashCode();
+        }
     }
 
     /// <summary>

@@ -316,6 +316,10 @@ namespace WindowsApplication1
         /// </summary>
         private void RefreshAttachedPens()
         {
+            _bPenConnected = false;
+            lb_PenStatus.Text = "Pen Not Connected";
+            img_PenConnected.Image = PenFriendCopier.Properties.Resources.ConnectPen;
+            _nConnectedPens = 0;
             var scanner = new DeviceScan(Win32.GUID_DEVINTERFACE_USB_DEVICE);
             // Loop trough the list of all device interface
             foreach (string deviceInterface  in scanner.Keys)
@@ -915,7 +919,7 @@ namespace WindowsApplication1
                 var rowhandle = gr.FocusedRowHandle;
                 // This plays the user's chosen source file from the add-files grid.
                 var fl = gridView2.GetRowCellValue(rowhandle, "BrowseLocation");
-                var filepath = fl.ToString();
+                var filepath = Convert.ToString(fl);
 
 
                 if (!string.IsNullOrEmpty(filepath))
@@ -958,7 +962,7 @@ namespace WindowsApplication1
                 // This plays the recording already on the pen, using the full path set while
                 // loading.
                 var fl = gridView1.GetRowCellValue(rowhandle, "FileLocation");
-                var filepath = fl.ToString();
+                var filepath = Convert.ToString(fl);
 
 
                 if (!string.IsNullOrEmpty(filepath))

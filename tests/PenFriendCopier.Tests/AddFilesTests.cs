@@ -128,13 +128,17 @@ namespace PenFriendCopier.Tests
             }
         }
 
-        /// <summary>Opens the AddFiles dialog from its item and uses it as a user would.</summary>
+        /// <summary>
+        /// Opens the AddFiles dialog from its item and uses it as a user would; gives the button's
+        /// prompt, then the messages shown.
+        /// </summary>
         static List<string> UseAddFiles(string item, string set, string number, string button)
         {
             using (var window = Ui.MainWindow())
             {
                 Ui.Navigate(window, "Add Files");
-                return Ui.Answering(() => Ui.Navigate(window, item), dialog =>
+                string prompt = null;
+                List<string> messages = Ui.Answering(() => Ui.Navigate(window, item), dialog =>
                 {
                     if (!(dialog is AddFiles))
                     {
@@ -147,10 +151,13 @@ namespace PenFriendCopier.Tests
                     var labelNumber = Ui.Get<TextBox>(dialog, "tb_ChooseLabelNumber");
                     labelNumber.Focus();
                     labelNumber.Text = number;
+                    prompt = Ui.Get<Button>(dialog, button).Text;
                     Ui.Get<Button>(dialog, button).Focus();
                     Ui.Click(dialog, button);
                     dialog.Close();
                 });
+                messages.Insert(0, prompt);
+                return messages;
             }
         }
 
@@ -158,8 +165,8 @@ namespace PenFriendCopier.Tests
         public void AddFilesConvertsTheFileOntoTheLabelOfTheChosenSet()
         {
             Ui.PlugPen();
-            Assert.Equal(new[] { "File Transfer Completed" }, UseAddFiles("Add File To Label", "SET A Small Circles", "7", "bt_ChooseAudio"));
-            Assert.Equal(new[] { "File Transfer Completed" }, UseAddFiles("Add File To Label", "SET C Small Circles", "7", "bt_ChooseAudio"));
+            Assert.Equal(new[] { "Press Space bar to Add Audio File to Label Number 7", "File Transfer Completed" }, UseAddFiles("Add File To Label", "SET A Small Circles", "7", "bt_ChooseAudio"));
+            Assert.Equal("File Transfer Completed", UseAddFiles("Add File To Label", "SET C Small Circles", "7", "bt_ChooseAudio")[1]);
             Assert.Equal(new[] { "REC31007.wav", "REC31918.wav" }, Directory.GetFiles(Ui.PenFolder, "*.wav", SearchOption.AllDirectories).Select(Path.GetFileName).OrderBy(n => n));
             Assert.Equal("IMA ADPCM", Ui.Run("soxi", "-e " + Ui.PenFolder + "/Rec/Rec28672/Rec31744/Rec31904/REC31918.wav"));
         }
@@ -168,9 +175,9 @@ namespace PenFriendCopier.Tests
         public void DeleteFilesRemovesTheLabelsRecordingOrSaysItIsNotThere()
         {
             Ui.PlugPen(@"Rec\Rec28672\Rec31744\Rec31904\REC31918.wav");
-            Assert.Equal(new[] { "File Deleted" }, UseAddFiles("Delete File From Label", "SET C Small Circles", "7", "bt_DeleteFile"));
+            Assert.Equal(new[] { "Press Space bar to Delete File of Label Number 7", "File Deleted" }, UseAddFiles("Delete File From Label", "SET C Small Circles", "7", "bt_DeleteFile"));
             Assert.Empty(Directory.GetFiles(Ui.PenFolder, "*.wav", SearchOption.AllDirectories));
-            Assert.Equal(new[] { "File Not Found. It may not exist" }, UseAddFiles("Delete File From Label", "SET C Small Circles", "7", "bt_DeleteFile"));
+            Assert.Equal("File Not Found. It may not exist", UseAddFiles("Delete File From Label", "SET C Small Circles", "7", "bt_DeleteFile")[1]);
         }
     }
 }

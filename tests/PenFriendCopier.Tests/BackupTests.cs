@@ -19,33 +19,43 @@ namespace PenFriendCopier.Tests
             File.Delete(Ui.AppPath + "/GARVARELProjects.xml");
             File.Delete(Zip);
             PenfriendCopier window = PenTests.LoadSetA();
-            Ui.ClickCell(window, "dg_PubFiles", 0, 2);
-            Ui.ClickCell(window, "dg_PubFiles", 1, 2);
-            Ui.Answering(() => Ui.Click(window, "bt_ViewSelectedFiles"), answer);
+            ViewSelection(window, answer);
             return window;
         }
 
-        static PenfriendCopier BackUpWeek1()
+        static void ViewSelection(PenfriendCopier window, System.Action<Form> answer)
         {
-            return ViewSelection(dialog =>
+            Ui.ClickCell(window, "dg_PubFiles", 0, 2);
+            Ui.ClickCell(window, "dg_PubFiles", 1, 2);
+            Ui.Answering(() => Ui.Click(window, "bt_ViewSelectedFiles"), answer);
+        }
+
+        static System.Action<Form> BackUpAs(string name)
+        {
+            return dialog =>
             {
                 if (dialog is AddedFileBowser)
                 {
                     Ui.Get<Button>(dialog, "bt_BackUp").PerformClick();
                     return;
                 }
-                Ui.Get<TextBox>(dialog, "tb_ProjectName").Text = "Week 1";
+                Ui.Get<TextBox>(dialog, "tb_ProjectName").Text = name;
                 Ui.Get<TextBox>(dialog, "tb_Notes").Text = "Both circles";
                 Ui.Get<Button>(dialog, "bt_backupNow").PerformClick();
-            });
+            };
         }
 
-        /// <summary>Shows the Backups group and ticks the first card.</summary>
-        static DataGridView TickFirstCard(PenfriendCopier window)
+        static PenfriendCopier BackUpWeek1()
+        {
+            return ViewSelection(BackUpAs("Week 1"));
+        }
+
+        /// <summary>Shows the Backups group and ticks a card.</summary>
+        static DataGridView TickCard(PenfriendCopier window, int card = 0)
         {
             Ui.Navigate(window, "Backups");
             var cards = Ui.Get<DataGridView>(window, "gc_BackedUpfiles");
-            Ui.ClickCell(window, "gc_BackedUpfiles", 0, 3);
+            Ui.ClickCell(window, "gc_BackedUpfiles", card, 3);
             return cards;
         }
 
@@ -89,7 +99,7 @@ namespace PenFriendCopier.Tests
             using (var window = BackUpWeek1())
             {
                 Ui.PlugPen();
-                TickFirstCard(window);
+                TickCard(window);
                 Ui.Navigate(window, "Restore Into  Pen");
                 Assert.True(File.Exists(Ui.PenFolder + "/" + PenTests.Label1.Replace('\\', '/')));
                 Assert.True(File.Exists(Ui.PenFolder + "/" + PenTests.Label5.Replace('\\', '/')));
@@ -101,11 +111,16 @@ namespace PenFriendCopier.Tests
         {
             using (var window = BackUpWeek1())
             {
-                var cards = TickFirstCard(window);
+                foreach (string name in new[] { "Week 2", "Week 3" })
+                {
+                    Ui.Click(window, "bt_LoadPublication");
+                    ViewSelection(window, BackUpAs(name));
+                }
+                var cards = TickCard(window, 2);
                 Ui.Navigate(window, "Delete Backup");
-                Assert.False(File.Exists(Zip));
-                Assert.Equal(0, cards.RowCount);
-                Assert.Empty((List<cBackUpClass>)Ui.Call(window, "LoadBackUp"));
+                Assert.False(File.Exists(Ui.AppPath + "/Saved Projects/Week 3.zip"));
+                Assert.Equal(2, cards.RowCount);
+                Assert.Equal(new[] { "Week 1", "Week 2" }, ((List<cBackUpClass>)Ui.Call(window, "LoadBackUp")).Select(b => b.Name1));
             }
         }
 

@@ -13,6 +13,7 @@ namespace PenFriendCopier.Tests
             using (var window = Ui.MainWindow())
             {
                 Assert.Equal("Sticker Manager", window.Text);
+                Assert.Equal("Pen Not Connected", Ui.Get<Label>(window, "lb_PenStatus").Text);
                 var panel = Ui.Get<Control>(window, "pnlMyrecordings");
                 Assert.Equal(0, panel.Parent.Controls.GetChildIndex(panel));
                 Ui.Navigate(window, "Add Files");
