@@ -29,8 +29,8 @@ namespace PenFriendCopier
         BindingList<TitleFile> _thisFiles = new BindingList<TitleFile>();
         readonly List<cTitles> s_AvailableTitles = new List<cTitles>();
         /// <summary>
-        /// Stays this default instance until tb_ChooseLabelNumber_Leave finds a matching label, and
-        /// keeps the last match when a later number matches nothing.
+        /// Set by tb_ChooseLabelNumber_Leave to the matching label, or back to this default instance
+        /// when the number matches nothing.
         /// </summary>
         TitleFile lTitleFile = new TitleFile();
             
@@ -163,6 +163,7 @@ namespace PenFriendCopier
                     MessageBox.Show("File Transfer not completed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            myFileDialog.Dispose();
         }
 
         private void cbLeave(object sender, EventArgs e)
@@ -191,6 +192,7 @@ namespace PenFriendCopier
             // Only an exact match counts: input "12" targets the chosen set's starting word with 12,
             // such as "Label 12" or "C 12", so " 12" or "012" finds nothing. The first match wins.
             string s_thisLabel = ((cTitles)cb_ChooseTitle.SelectedItem).SStartingWord + tb_ChooseLabelNumber.Text;
+            lTitleFile = new TitleFile();
             foreach (TitleFile t in _thisFiles)
             {
                 if (t.FileLabel == s_thisLabel)

@@ -80,7 +80,7 @@ namespace PenFriendCopier
         {
             List<TitleFile>  _data = new List<TitleFile>();
 
-            for (int i = 0; i <= i_NoofPages; i++)
+            for (int i = 0; i < i_NoofPages; i++)
             {
                
                    
@@ -422,7 +422,7 @@ namespace PenFriendCopier
                     // Each File element holds the markup produced by serializing that TitleFile.
                     XmlNode TypeNode = XMLDoc.CreateElement("File");
 
-                    PubNode.AppendChild(TypeNode);
+                    TypesNode.AppendChild(TypeNode);
 
                     XmlNode hmm = ClassSerializer(_file);
 
@@ -446,19 +446,19 @@ namespace PenFriendCopier
             {
                
                 
-                ZipFile _zip = new ZipFile();
-
-              
-                foreach (TitleFileCombination comb in cBackupFiles.TitleCollection1)
+                using (ZipFile _zip = new ZipFile())
                 {
-                    foreach (TitleFile _zipfile in comb.FoundFiles)
+                    foreach (TitleFileCombination comb in cBackupFiles.TitleCollection1)
                     {
-                        _zip.AddFile(_zipfile.FileLocation.ToString());
+                        foreach (TitleFile _zipfile in comb.FoundFiles)
+                        {
+                            _zip.AddFile(_zipfile.FileLocation.ToString());
+                        }
+
                     }
 
+                    _zip.Save(zipName);
                 }
-
-                _zip.Save(zipName);
 
                 return true;
             }
@@ -570,25 +570,26 @@ namespace PenFriendCopier
 
             try
             {
-                ZipFile zip = ZipFile.Read(sFinalPath);
-
-                // The trailing separator stops a sibling folder that shares the name prefix from
-                // passing the check.
-                string basePath = Path.GetFullPath(s_ExtractPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-
-                // Every entry is checked before anything is extracted, so a "..\" entry stops the
-                // restore with nothing written.
-                foreach (ZipEntry entry in zip)
+                using (ZipFile zip = ZipFile.Read(sFinalPath))
                 {
-                    string target = Path.GetFullPath(Path.Combine(s_ExtractPath, entry.FileName));
+                    // The trailing separator stops a sibling folder that shares the name prefix from
+                    // passing the check.
+                    string basePath = Path.GetFullPath(s_ExtractPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
-                    if (!target.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
+                    // Every entry is checked before anything is extracted, so a "..\" entry stops the
+                    // restore with nothing written.
+                    foreach (ZipEntry entry in zip)
                     {
-                        throw new InvalidDataException("Archive entry is outside the extraction folder: " + entry.FileName);
-                    }
-                }
+                        string target = Path.GetFullPath(Path.Combine(s_ExtractPath, entry.FileName));
 
-                zip.ExtractAll(s_ExtractPath);
+                        if (!target.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
+                        {
+                            throw new InvalidDataException("Archive entry is outside the extraction folder: " + entry.FileName);
+                        }
+                    }
+
+                    zip.ExtractAll(s_ExtractPath);
+                }
 
             }
             catch (Exception ex)

@@ -336,7 +336,7 @@ namespace WindowsApplication1
                         // reported only once.
                         break;
                     }
-                    else
+                    else if (!_bPenConnected)
                     {
                         _bPenConnected = false;
                         lb_PenStatus.Text = "Pen Not Connected";
@@ -369,9 +369,8 @@ namespace WindowsApplication1
         private void m_UsbWatcher_DeviceInserted(string sDeviceID)
         {
 
-            // This returns only once the count is already above the limit. While the count equals
-            // the limit, one more pen is still accepted.
-            if( _nConnectedPens > Program.c_nMaxSimultaneousPenConnections )
+            // This returns once the count has reached the limit, so no pen beyond it is accepted.
+            if( _nConnectedPens >= Program.c_nMaxSimultaneousPenConnections )
             {
                 return;
             }
@@ -384,7 +383,7 @@ namespace WindowsApplication1
                 {
                     // Only these key names update the pen state. A device that matches any other
                     // pattern is recognised but ignored here.
-                    if (pen.Key == "PENfriend " || pen.Key == "PENfriend" || pen.Key == "PenPAL" || pen.Key == "PenPAL " || pen.Key =="RecorderPEN" | pen.Key == "RecorderPEN Generation 2"|pen.Key =="RecorderPEN Generation 2" | pen.Key == "RecorderPEN Generation 3" )
+                    if (pen.Key == "PENfriend " || pen.Key == "PENfriend" || pen.Key == "PenPAL" || pen.Key == "PenPAL " || pen.Key =="RecorderPEN" | pen.Key == "RecorderPEN Generation 1"|pen.Key =="RecorderPEN Generation 2" | pen.Key.StartsWith("RecorderPEN Generation 3") )
                     {
                         // Get the drive letter
                         lb_PenStatus.Text = "PENfriend";
@@ -398,7 +397,9 @@ namespace WindowsApplication1
                         _nConnectedPens++;
                         _bPenConnected = true;
                         _bApfneeded = true;
-                 
+                        // Stop at the first matching pattern so that a pen matched by two patterns
+                        // is counted only once.
+                        break;
                     }
                 }
             }
@@ -634,7 +635,7 @@ namespace WindowsApplication1
         {
           splashScreenManager1.ShowWaitForm();
             // Get project from our grid
-          if(restoreCard!=null)
+          if(restoreCard!=null && !string.IsNullOrEmpty(_sSelectedDrive))
             {
 
                 //check if save path has a file in that exists
@@ -668,7 +669,8 @@ namespace WindowsApplication1
                     }
                 }
             }
-            // The wait form is closed whether or not a backup was chosen or its zip was found.
+            // The wait form is closed whether or not a backup was chosen, a pen attached or its zip
+            // found.
             splashScreenManager1.CloseWaitForm();
 
         }
@@ -864,7 +866,8 @@ namespace WindowsApplication1
                     }
                }
                     System.Threading.Thread.Sleep(5000);
-                    splashScreenManager1.CloseWaitForm();
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                 
                 DevExpress.XtraEditors.XtraMessageBox.Show("File Transfer Complete", "Success", MessageBoxButtons.OK);
             }
@@ -968,15 +971,15 @@ namespace WindowsApplication1
                 if (!string.IsNullOrEmpty(filepath))
                 {
                     mp_PlayFiles.URL = filepath;
-                    btPlayRecording.BackgroundImage = PenFriendCopier.Properties.Resources.stopy;
-                    btPlayAudio.BackgroundImage = PenFriendCopier.Properties.Resources.stopy;
+                    btPlayRecording.Image = PenFriendCopier.Properties.Resources.stopy;
+                    btPlayAudio.Image = PenFriendCopier.Properties.Resources.stopy;
                 }
             }
             if (mp_PlayFiles.playState == WMPLib.WMPPlayState.wmppsPlaying)
             {
                 mp_PlayFiles.URL = null;
-                btPlayRecording.BackgroundImage = PenFriendCopier.Properties.Resources.playmew;
-                btPlayAudio.BackgroundImage = PenFriendCopier.Properties.Resources.playmew;
+                btPlayRecording.Image = PenFriendCopier.Properties.Resources.playmew;
+                btPlayAudio.Image = PenFriendCopier.Properties.Resources.playmew;
             }
         }
 

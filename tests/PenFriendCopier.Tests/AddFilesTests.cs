@@ -129,8 +129,8 @@ namespace PenFriendCopier.Tests
         }
 
         /// <summary>
-        /// Opens the AddFiles dialog from its item and uses it as a user would; gives the button's
-        /// prompt, then the messages shown.
+        /// Opens the AddFiles dialog from its item and uses it as a user would, typing each of the
+        /// comma-separated numbers in turn; gives the button's last prompt, then the messages shown.
         /// </summary>
         static List<string> UseAddFiles(string item, string set, string number, string button)
         {
@@ -149,10 +149,13 @@ namespace PenFriendCopier.Tests
                     titles.Focus();
                     titles.SelectedIndex = titles.FindStringExact(set);
                     var labelNumber = Ui.Get<TextBox>(dialog, "tb_ChooseLabelNumber");
-                    labelNumber.Focus();
-                    labelNumber.Text = number;
-                    prompt = Ui.Get<Button>(dialog, button).Text;
-                    Ui.Get<Button>(dialog, button).Focus();
+                    foreach (string typed in number.Split(','))
+                    {
+                        labelNumber.Focus();
+                        labelNumber.Text = typed;
+                        prompt = Ui.Get<Button>(dialog, button).Text;
+                        Ui.Get<Button>(dialog, button).Focus();
+                    }
                     Ui.Click(dialog, button);
                     dialog.Close();
                 });
@@ -175,6 +178,7 @@ namespace PenFriendCopier.Tests
         public void DeleteFilesRemovesTheLabelsRecordingOrSaysItIsNotThere()
         {
             Ui.PlugPen(@"Rec\Rec28672\Rec31744\Rec31904\REC31918.wav");
+            Assert.Equal("File Not Found. It may not exist", UseAddFiles("Delete File From Label", "SET C Small Circles", "7,999", "bt_DeleteFile")[1]);
             Assert.Equal(new[] { "Press Space bar to Delete File of Label Number 7", "File Deleted" }, UseAddFiles("Delete File From Label", "SET C Small Circles", "7", "bt_DeleteFile"));
             Assert.Empty(Directory.GetFiles(Ui.PenFolder, "*.wav", SearchOption.AllDirectories));
             Assert.Equal("File Not Found. It may not exist", UseAddFiles("Delete File From Label", "SET C Small Circles", "7", "bt_DeleteFile")[1]);

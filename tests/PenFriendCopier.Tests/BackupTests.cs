@@ -98,8 +98,14 @@ namespace PenFriendCopier.Tests
         {
             using (var window = BackUpWeek1())
             {
-                Ui.PlugPen();
+                Ui.UnplugPen();
+                Ui.Pump(1500);
                 TickCard(window);
+                Ui.Navigate(window, "Restore Into  Pen");
+                // With no pen the empty drive root would put the files in the root's own Rec folder.
+                Assert.False(Directory.Exists("/Rec"));
+                Ui.PlugPen();
+                Ui.Pump(1500);
                 Ui.Navigate(window, "Restore Into  Pen");
                 Assert.True(File.Exists(Ui.PenFolder + "/" + PenTests.Label1.Replace('\\', '/')));
                 Assert.True(File.Exists(Ui.PenFolder + "/" + PenTests.Label5.Replace('\\', '/')));
